@@ -75,4 +75,12 @@ namespace Start
 				base.Dispose(disposing);
 		}
 	}
+
+	static class Program {
+		[STAThread]
+		static void Main() {
+			Application.EnableVisualStyles();
+			Application.Run(new MainForm());
+		}
+	}
 }
