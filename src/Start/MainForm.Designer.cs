@@ -10,12 +10,12 @@ namespace Start
 			toolStripSeparator1 = new ToolStripSeparator();
 			menuItem3 = new ToolStripMenuItem("E&xit");
 			menuItem4 = new ToolStripMenuItem();
-			menuItem5 = new ToolStripMenuItem(null, null, null, "menuItem5");
-			menuItem6 = new ToolStripMenuItem(null, null, null, "menuItem6");
-			menuItem7 = new ToolStripMenuItem(null, null, null, "menuItem7");
-			menuItem8 = new ToolStripMenuItem(null, null, null, "menuItem8");
-			menuItem9 = new ToolStripMenuItem(null, null, null, "menuItem9");
-			menuItem10 = new ToolStripMenuItem("&Download", null, null, "menuItem10");
+			menuItem5 = new ToolStripMenuItem();
+			menuItem6 = new ToolStripMenuItem();
+			menuItem7 = new ToolStripMenuItem();
+			menuItem8 = new ToolStripMenuItem();
+			menuItem9 = new ToolStripMenuItem();
+			menuItem10 = new ToolStripMenuItem("&Download");
 			menuItem11 = new ToolStripMenuItem("&Help");
 			menuItem12 = new ToolStripMenuItem("&Developer");
 			menuItem13 = new ToolStripMenuItem("&Product");
@@ -58,6 +58,7 @@ namespace Start
 			button1.Text = "Start";
 			button1.Dock = DockStyle.Bottom;
 			button1.Enabled = false;
+			button1.Click += Button1Click;
 			panel1.Dock = DockStyle.Top;
 			panel1.Height = 170;
 			panel1.Controls.AddRange(new Control[] { groupBox2, groupBox1, button1 });
@@ -70,6 +71,7 @@ namespace Start
 			richTextBox1.ReadOnly = true;
 			ClientSize = new System.Drawing.Size(560, 400);
 			MainMenuStrip = menuStrip1;
+			Load += MainFormLoad;
 			Controls.AddRange(new Control[] { groupBox3, panel1, menuStrip1 });
 		}
 	}

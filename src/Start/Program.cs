@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
@@ -73,6 +75,71 @@ namespace Start
 					components.Dispose();
 				}
 				base.Dispose(disposing);
+		}
+
+		private void MainFormLoad(object sender, EventArgs e) {
+			if (File.Exists(configFilePath)) {
+				try {
+					using (StreamReader reader = new StreamReader(configFilePath)) {
+						aset = (AppSettings)mySerializer.Deserialize(reader);
+					}
+				} catch (Exception ex) {
+					MessageBox.Show(configFilePath + "\n" + (ex.InnerException ?? ex).Message);
+				}
+			}
+			Text = aset.ProductName;
+			groupBox1.Text = menuItem4.Text = aset.GroupALabel;
+			groupBox2.Text = aset.GroupBLabel;
+			richTextBox1.Text = String.Join("\n", Array.FindAll(aset.Requirements, r => !String.IsNullOrEmpty(r)));
+			string[] labelsA = { aset.GroupA1, aset.GroupA2, aset.GroupA3, aset.GroupA4, aset.GroupA5 };
+			string[] labelsB = { aset.GroupB1, aset.GroupB2, aset.GroupB3, aset.GroupB4, aset.GroupB5 };
+			string[][] fileNames = { aset.FileName1, aset.FileName2, aset.FileName3, aset.FileName4, aset.FileName5 };
+			for (int i = 0; i < 5; i++) {
+				radioButtonsA[i].Text = menuItems[i].Text = labelsA[i];
+				radioButtonsA[i].Visible = menuItems[i].Visible = !String.IsNullOrEmpty(labelsA[i]);
+				radioButtonsB[i].Text = labelsB[i];
+				radioButtonsB[i].Visible = !String.IsNullOrEmpty(labelsB[i]);
+				radioButtonsB[i].Enabled = false;
+				for (int j = 0; j < Math.Min(5, fileNames[i].Length); j++) {
+					if (!String.IsNullOrEmpty(fileNames[i][j])) {
+						fileTable[i, j] = Path.Combine(appPath, aset.FileBaseFolder ?? "", fileNames[i][j]);
+						fileFlags[i, j] = File.Exists(fileTable[i, j]);
+						groupCounts[i] += fileFlags[i, j] ? 1 : 0;
+					}
+				}
+				groupFlags[i] = groupCounts[i] > 0;
+				radioButtonsA[i].Enabled = menuItems[i].Enabled = groupFlags[i];
+				radioButtonsA[i].CheckedChanged += RadioButtonCheckedChanged;
+				radioButtonsB[i].CheckedChanged += RadioButtonCheckedChanged;
+				menuItems[i].Click += MenuItemsClick;
+			}
+		}
+
+		private void MenuItemsClick(object sender, EventArgs e) {
+			radioButtonsA[Array.IndexOf(menuItems, sender)].Checked = true;
+		}
+
+		private void RadioButtonCheckedChanged(object sender, EventArgs e) {
+			int i = Array.FindIndex(radioButtonsA, r => r.Checked);
+			int j = Array.FindIndex(radioButtonsB, r => r.Checked);
+			for (int k = 0; k < 5; k++) {
+				radioButtonsB[k].Enabled = i >= 0 && fileFlags[i, k];
+				menuItems[k].Checked = k == i;
+			}
+			currentFile = i >= 0 && j >= 0 && fileFlags[i, j] ? fileTable[i, j] : null;
+			button1.Enabled = currentFile != null;
+		}
+
+		private void Button1Click(object sender, EventArgs e) {
+			Open(currentFile);
+		}
+
+		private void Open(string target) {
+			try {
+				Process.Start(target);
+			} catch (Exception ex) {
+				MessageBox.Show(target + "\n" + ex.Message);
+			}
 		}
 	}
 
