@@ -70,4 +70,15 @@ public class MainFormTests
 			Assert.False(Find(form, "radioButton5").Enabled);
 		}
 	}
+
+	[Fact]
+	public void DownloadMenuPairsNamesWithAddresses()
+	{
+		using (MainForm form = Show("<Download><string>A</string><string /><string>B</string><string>C</string></Download><DownloadUrl><string>a</string><string>b</string><string>c</string></DownloadUrl>")) {
+			ToolStripItemCollection items = ((ToolStripMenuItem)form.MainMenuStrip.Items[2]).DropDownItems;
+			Assert.Equal(2, items.Count);
+			Assert.Equal("A", items[0].Text);
+			Assert.Equal("B", items[1].Text);
+		}
+	}
 }

@@ -6,9 +6,9 @@ namespace Start
 		private void InitializeComponent() {
 			menuStrip1 = new MenuStrip();
 			menuItem1 = new ToolStripMenuItem("&File");
-			menuItem2 = new ToolStripMenuItem("&Readme");
+			menuItem2 = new ToolStripMenuItem("&Readme", null, MenuItem2Click);
 			toolStripSeparator1 = new ToolStripSeparator();
-			menuItem3 = new ToolStripMenuItem("E&xit");
+			menuItem3 = new ToolStripMenuItem("E&xit", null, MenuItem3Click);
 			menuItem4 = new ToolStripMenuItem();
 			menuItem5 = new ToolStripMenuItem();
 			menuItem6 = new ToolStripMenuItem();
@@ -17,8 +17,8 @@ namespace Start
 			menuItem9 = new ToolStripMenuItem();
 			menuItem10 = new ToolStripMenuItem("&Download");
 			menuItem11 = new ToolStripMenuItem("&Help");
-			menuItem12 = new ToolStripMenuItem("&Developer");
-			menuItem13 = new ToolStripMenuItem("&Product");
+			menuItem12 = new ToolStripMenuItem("&Developer", null, MenuItem12Click);
+			menuItem13 = new ToolStripMenuItem("&Product", null, MenuItem13Click);
 			panel1 = new Panel();
 			groupBox1 = new GroupBox();
 			groupBox2 = new GroupBox();
@@ -69,6 +69,7 @@ namespace Start
 			richTextBox1.Name = "richTextBox1";
 			richTextBox1.Dock = DockStyle.Fill;
 			richTextBox1.ReadOnly = true;
+			richTextBox1.LinkClicked += RichTextBox1LinkClicked;
 			ClientSize = new System.Drawing.Size(560, 400);
 			MainMenuStrip = menuStrip1;
 			Load += MainFormLoad;

@@ -91,6 +91,12 @@ namespace Start
 			groupBox1.Text = menuItem4.Text = aset.GroupALabel;
 			groupBox2.Text = aset.GroupBLabel;
 			richTextBox1.Text = String.Join("\n", Array.FindAll(aset.Requirements, r => !String.IsNullOrEmpty(r)));
+			for (int i = 0; i < Math.Min(aset.Download.Length, aset.DownloadUrl.Length); i++) {
+				string url = aset.DownloadUrl[i];
+				if (!String.IsNullOrEmpty(aset.Download[i])) {
+					menuItem10.DropDownItems.Add(aset.Download[i], null, delegate { Open(url); });
+				}
+			}
 			string[] labelsA = { aset.GroupA1, aset.GroupA2, aset.GroupA3, aset.GroupA4, aset.GroupA5 };
 			string[] labelsB = { aset.GroupB1, aset.GroupB2, aset.GroupB3, aset.GroupB4, aset.GroupB5 };
 			string[][] fileNames = { aset.FileName1, aset.FileName2, aset.FileName3, aset.FileName4, aset.FileName5 };
@@ -132,6 +138,26 @@ namespace Start
 
 		private void Button1Click(object sender, EventArgs e) {
 			Open(currentFile);
+		}
+
+		private void MenuItem2Click(object sender, EventArgs e) {
+			Open(Path.Combine(appPath, aset.FileBaseFolder ?? "", aset.FileNameReadme));
+		}
+
+		private void MenuItem3Click(object sender, EventArgs e) {
+			Close();
+		}
+
+		private void MenuItem12Click(object sender, EventArgs e) {
+			Open(aset.DeveloperUrl);
+		}
+
+		private void MenuItem13Click(object sender, EventArgs e) {
+			Open(aset.ProductUrl);
+		}
+
+		private void RichTextBox1LinkClicked(object sender, LinkClickedEventArgs e) {
+			Open(e.LinkText);
 		}
 
 		private void Open(string target) {
