@@ -25,7 +25,7 @@ namespace Start
 			private string grouplabel= "COMPARE TYPE";
 			private string group1 = ResourceStrings._0020___Cell_Compare_;
 			private string group2 = ResourceStrings._0020___Compare_The_File_;
-			private string group3 = ResourceStrings._0020___Compare_The_File_;
+			private string group3 = String.Empty;
 			private string group4 = String.Empty;
 			private string group5 = String.Empty;	
 		
