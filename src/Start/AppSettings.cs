@@ -29,12 +29,12 @@ namespace Start
 			private string group4 = String.Empty;
 			private string group5 = String.Empty;	
 		
-			private string group2label = "FORMAT";
-			private string group2_1 = ResourceStrings._0020___NEW_CONTRAST_Format_;
-			private string group2_2 = ResourceStrings._0020___COMMA_;
-			private string group2_3 = String.Empty;
-			private string group2_4 = String.Empty;
-			private string group2_5 = String.Empty;
+			private string groupBLabel = "FORMAT";
+			private string groupB1 = ResourceStrings._0020___NEW_CONTRAST_Format_;
+			private string groupB2 = ResourceStrings._0020___COMMA_;
+			private string groupB3 = String.Empty;
+			private string groupB4 = String.Empty;
+			private string groupB5 = String.Empty;
 
 		
 			/// <summary>
@@ -102,12 +102,12 @@ namespace Start
 			public String GroupA4 { get { return group4; } set { group4 = value; } }
 			public String GroupA5 { get { return group5; } set { group5 = value; } }
 
-			public String GroupBLabel { get { return group2label; } set { group2label = value; } }
-			public String GroupB1 { get { return group2_1; } set { group2_1 = value; } }
-			public String GroupB2 { get { return group2_2; } set { group2_2 = value; } }
-			public String GroupB3 { get { return group2_3; } set { group2_3 = value; } }
-			public String GroupB4 { get { return group2_4; } set { group2_4 = value; } }
-			public String GroupB5 { get { return group2_5; } set { group2_5 = value; } }
+			public String GroupBLabel { get { return groupBLabel; } set { groupBLabel = value; } }
+			public String GroupB1 { get { return groupB1; } set { groupB1 = value; } }
+			public String GroupB2 { get { return groupB2; } set { groupB2 = value; } }
+			public String GroupB3 { get { return groupB3; } set { groupB3 = value; } }
+			public String GroupB4 { get { return groupB4; } set { groupB4 = value; } }
+			public String GroupB5 { get { return groupB5; } set { groupB5 = value; } }
 
 			public String FileBaseFolder { get { return fileBaseFolder; } set { fileBaseFolder = value; } }
 			
